@@ -183,6 +183,13 @@ namespace TennisSlot
             if (e.KeyCode == Keys.Right) rightKey = false;
         }
 
+        //左右キーはフォーカス移動に使わずForm1_KeyDownへ渡します.
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Left || keyData == Keys.Right) return false;
+            return base.ProcessDialogKey(keyData);
+        }
+
         // ==============================
         // GameLoop
         // ==============================
