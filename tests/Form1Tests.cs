@@ -79,5 +79,12 @@ namespace TennisSlot.Tests
             Assert.Equal("1234", ((ToolStripTextBox)Get("ScoreToolStripTextBox")).Text);
             Assert.Equal("1234", ((Label)Get("lblScore")).Text);
         }
+
+        [Fact]
+        public void ManualShipsBesideTheProgram()
+        {
+            string pdf = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Form1).Assembly.CodeBase).LocalPath), "スロット付スカッシュ取扱説明書.pdf");
+            Assert.Equal("%PDF", new string(File.ReadAllBytes(pdf).Take(4).Select(b => (char)b).ToArray()));
+        }
     }
 }
