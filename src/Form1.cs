@@ -305,6 +305,7 @@ namespace TennisSlot
                 {
                     // Yes refills ten balls and waits for the start button; the score is kept.
                     ballCount = 10;
+                    ballCountLabel.Text = ballCount.ToString();
                     startButton.Enabled = true;
                 }
                 if (k == DialogResult.No)

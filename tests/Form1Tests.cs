@@ -225,7 +225,7 @@ namespace TennisSlot.Tests
             start.Enabled = false;
             Set("ballCount", 1); Set("ballY", 1000);
             Assert.StartsWith("ゲームオーバー:", Answer(() => Call("MoveBall"), DialogResult.Yes).Single());
-            Assert.Equal(10, Get("ballCount"));
+            Assert.Equal("10", ((Label)Get("ballCountLabel")).Text);
             Assert.True(start.Enabled);
             Set("ballCount", 1); Set("ballY", 1000); Set("scoreSave", true);
             Answer(() => Call("MoveBall"), DialogResult.No);
