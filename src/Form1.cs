@@ -76,6 +76,7 @@ namespace TennisSlot
                 MessageBox.Show("スコアファイルが見つかりません。", "システムエラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 Application.Exit();
+                return;
             }
 
             // ロードメソッドでスコアファイを読み込みます（XLinqデモ）
@@ -135,6 +136,7 @@ namespace TennisSlot
 
             //Graphicsオブジェクトの取得
             Graphics g = Graphics.FromImage(pictureImageBox.Image);
+            g.Dispose();
 
             pictureImageBox.Image = bmp;
 
@@ -487,10 +489,12 @@ namespace TennisSlot
                 jackpotForm.ShowDialog();
 
                 // ResetBall runs before the timer restarts, so play resumes from the centre with
-                // the ball count shown. A jackpot does not use up a ball.
+                // the ball count shown. A jackpot does not use up a ball. After full score's はい,
+                // the timer waits for the start button.
                 ResetBall();
 
-                gameTimer.Start();
+                if (!startButton.Enabled)
+                    gameTimer.Start();
 
                 //新しいスロットのセットアップ.
                 int[] nums = Enumerable.Range(0, 9)
@@ -600,10 +604,12 @@ namespace TennisSlot
                 // The top wall is a 10-pixel trapezoid whose slanted ends meet the side walls at
                 // the corners.
                 backG.FillPolygon(b, pointArray);
+                b.Dispose();
 
                 r = new Rectangle(0, 0, 10, pictureImageBox.Height);
                 b = (Brush)new System.Drawing.Drawing2D.LinearGradientBrush(r, Color.LavenderBlush, Color.DeepPink, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
                 backG.FillPolygon(b, pointArray2);
+                b.Dispose();
 
                 r = new Rectangle(pictureImageBox.Width - 10, 0, 10, pictureImageBox.Height);
                 b = (Brush)new System.Drawing.Drawing2D.LinearGradientBrush(r, Color.DeepPink, Color.LavenderBlush, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
@@ -624,6 +630,7 @@ namespace TennisSlot
             Bitmap bmp = new Bitmap(pictureImageBox.Width, pictureImageBox.Height);
             // A new bitmap on each frame clears the previous ball and paddle. The floor and walls
             // live on BackgroundImage and are not redrawn on each tick.
+            if (pictureImageBox.Image != null) pictureImageBox.Image.Dispose();   //前の画像を解放
             pictureImageBox.Image = bmp;
 
             //Graphicsオブジェクトの取得
@@ -649,7 +656,9 @@ namespace TennisSlot
             Graphics g = Graphics.FromImage(pictureImageBox.Image);
 
             g.FillRectangle(Brushes.Indigo, rect); //矩形を塗りつぶす　New Purple
-            g.DrawRectangle(new Pen(Color.Gold, 3), rect);     //矩形を線で囲む　Gold
+            Pen goldPen = new Pen(Color.Gold, 3);
+            g.DrawRectangle(goldPen, rect);     //矩形を線で囲む　Gold
+            goldPen.Dispose();
 
             if (selectPanel == 0)
             {
@@ -665,13 +674,17 @@ namespace TennisSlot
             {
                 // Images are placed as 80 by 80, 10 pixels in from each side; value indexes the
                 // ten images in the list.
-                g.DrawImage(charaImageList.Images[value], rect.X + (slot1.Width - 80) / 2, rect.Y + (slot1.Height - 80) / 2);
+                Image chara = charaImageList.Images[value];   //取り出すたびに複製されるので描いたら解放
+                g.DrawImage(chara, rect.X + (slot1.Width - 80) / 2, rect.Y + (slot1.Height - 80) / 2);
+                chara.Dispose();
             }
 
             //スイーツ絵を表示します
             if (selectPanel == 2)
             {
-                g.DrawImage(sweetsImageList.Images[value], rect.X + (slot1.Width - 80) / 2, rect.Y + (slot1.Height - 80) / 2);
+                Image sweets = sweetsImageList.Images[value];   //取り出すたびに複製されるので描いたら解放
+                g.DrawImage(sweets, rect.X + (slot1.Width - 80) / 2, rect.Y + (slot1.Height - 80) / 2);
+                sweets.Dispose();
             }
             g.Dispose();
         }
@@ -846,6 +859,7 @@ namespace TennisSlot
             }
             // The bitmap is kept in the hidden digitPictureBox, and DrawSlot and the jackpot
             // dialog read it from there.
+            if (digitPictureBox.Image != null) digitPictureBox.Image.Dispose();   //前の画像を解放
             digitPictureBox.Image = bmp;
             g.Dispose();
         }

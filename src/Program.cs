@@ -13,7 +13,11 @@ namespace TennisSlot
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form1());
+            // スコアファイルが無く表示前に終わった画面も破棄します.
+            using (Form1 form = new Form1())
+            {
+                Application.Run(form);
+            }
         }
     }
 }

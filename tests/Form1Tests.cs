@@ -93,7 +93,7 @@ namespace TennisSlot.Tests
         [Fact]
         public void MissingScoreFileWarnsAndEnds()
         {
-            string[] seen = Answer(() => Assert.Throws<FileNotFoundException>(() => new Form1()), DialogResult.OK);
+            string[] seen = Answer(() => new Form1().Dispose(), DialogResult.OK);
             Assert.Equal("システムエラー:スコアファイルが見つかりません。", seen.Single());
         }
 
@@ -103,12 +103,14 @@ namespace TennisSlot.Tests
             Open();
             ((CheckBox)Get("autoCheckBox")).Checked = true;
             var start = (Button)Get("startButton");
+            Bitmap first = Court();
             start.PerformClick();
             Assert.False(start.Enabled);
             Assert.Equal("0", ((Label)Get("lblScore")).Text);
             DateTime until = DateTime.Now.AddSeconds(3);
             while ((int)Get("ballY") == 300 && DateTime.Now < until) Application.DoEvents();
             Assert.NotEqual(300, Get("ballY"));
+            Assert.Throws<ArgumentException>(() => first.Width);
         }
 
         [Fact]
