@@ -301,16 +301,16 @@ namespace TennisSlot
                 gameOverForm.messageBox.ForeColor = Color.IndianRed;
                 gameOverForm.Text = "ゲームオーバー";
                 gameOverForm.messageBox.Text = "手持ちのボールが無くなりました" + "\r\n" + "最初からリプレイしますか？";
-                DialogResult k = gameOverForm.ShowDialog();
+                DialogResult result = gameOverForm.ShowDialog();
 
-                if (k == DialogResult.Yes)
+                if (result == DialogResult.Yes)
                 {
                     // Yes refills ten balls and waits for the start button; the score is kept.
                     ballCount = 10;
                     ballCountLabel.Text = ballCount.ToString();
                     startButton.Enabled = true;
                 }
-                if (k == DialogResult.No)
+                if (result == DialogResult.No)
                 {
                     Application.Exit();
                 }
@@ -385,43 +385,43 @@ namespace TennisSlot
             {
                 // Payout by matched value: 7 gives 2000, 0 gives 1500, 1 gives 1000, 2 gives 800,
                 // 9 gives 500, 3 gives 300, 8 gives 200, and 4, 5 or 6 keep the base 100.
-                int dd = 100;
+                int bonus = 100;
                 if (num1 == 7)
                 {
-                    dd = 2000;
+                    bonus = 2000;
                 }
 
                 if (num1 == 0)
                 {
-                    dd = 1500;
+                    bonus = 1500;
                 }
 
                 if (num1 == 1)
                 {
-                    dd = 1000;
+                    bonus = 1000;
                 }
 
                 if (num1 == 2)
                 {
-                    dd = 800;
+                    bonus = 800;
                 }
 
                 if (num1 == 3)
                 {
-                    dd = 300;
+                    bonus = 300;
                 }
 
                 if (num1 == 8)
                 {
-                    dd = 200;
+                    bonus = 200;
                 }
 
                 if (num1 == 9)
                 {
-                    dd = 500;
+                    bonus = 500;
                 }
 
-                score += dd;
+                score += bonus;
                 // This marks the score as unsaved so that closing the form prompts to save.
                 scoreSave = false;
 
@@ -436,14 +436,14 @@ namespace TennisSlot
                     gameOverForm.Text = "コングラチュレーション";
                     gameOverForm.messageBox.ForeColor = System.Drawing.Color.Blue;
                     gameOverForm.messageBox.Text = "フルスコアになりました" + "\r\n" + "最初からリプレイしますか？";
-                    DialogResult k = gameOverForm.ShowDialog();
-                    if (k == DialogResult.Yes)
+                    DialogResult result = gameOverForm.ShowDialog();
+                    if (result == DialogResult.Yes)
                     {
                         ballCount = 10;
                         score = 0;
                         startButton.Enabled = true;
                     }
-                    if (k == DialogResult.No)
+                    if (result == DialogResult.No)
                     {
                         //ゲームオーバーです。
                     }
@@ -471,7 +471,7 @@ namespace TennisSlot
                 {
                     // The digit is rendered into digitPictureBox's bitmap, which the dialog then
                     // shares.
-                    DrawDigitalNamber(num1);
+                    DrawDigitalNumber(num1);
                     jackpotForm.numLabel.Image = digitPictureBox.Image;
                 }
 
@@ -485,7 +485,7 @@ namespace TennisSlot
                     jackpotForm.numLabel.Image = sweetsImageList.Images[num1];
                 }
 
-                jackpotForm.bonusLabel.Text = "＋" + dd.ToString();
+                jackpotForm.bonusLabel.Text = "＋" + bonus.ToString();
                 jackpotForm.ShowDialog();
 
                 // ResetBall runs before the timer restarts, so play resumes from the centre with
@@ -539,7 +539,7 @@ namespace TennisSlot
             Bitmap bmp = new Bitmap(pictureImageBox.Width, pictureImageBox.Height);
 
             //左右の壁のデザインポイント
-            Point[] pointArray = new Point[]
+            Point[] topWall = new Point[]
         {
             new Point(0,0),                     //始点
             new Point(pictureImageBox.Width,0),                //二番目の点
@@ -547,7 +547,7 @@ namespace TennisSlot
             new Point(10, 10),                 //四番目の点
         };
 
-            Point[] pointArray2 = new Point[]
+            Point[] leftWall = new Point[]
         {
             new Point(0,0),                     //始点
             new Point(10,10),                //二番目の点
@@ -555,7 +555,7 @@ namespace TennisSlot
             new Point(0, pictureImageBox.Height),                 //四番目の点
         };
 
-            Point[] pointArray3 = new Point[]
+            Point[] rightWall = new Point[]
         {
             new Point(pictureImageBox.Width,0), //始点
             new Point(pictureImageBox.Width - 10, 10),                //二番目の点
@@ -568,30 +568,30 @@ namespace TennisSlot
             pictureImageBox.BackgroundImage = bmp;
 
             //0:床    1: 芝生
-            int f;
+            int floorIndex;
 
             //床を採用した場合.
             if (backFloor == false)
             {
-                f = 0;
+                floorIndex = 0;
             }
 
             //芝生を採用した場合.
             else
             {
-                f = 1;
+                floorIndex = 1;
             }
 
             {//どのタイミングでも大丈夫なメソッドのため、所属の範囲からとっても問題はありません.
                 Graphics backG = Graphics.FromImage(pictureImageBox.BackgroundImage);
 
-                // The floor image is tiled on an 80-pixel grid; f selects image 0 for floor or
+                // The floor image is tiled on an 80-pixel grid; floorIndex selects image 0 for floor or
                 // image 1 for grass.
                 for (int x = 0; x < pictureImageBox.BackgroundImage.Width; x = x + 80)
                 {
                     for (int y = 0; y < pictureImageBox.BackgroundImage.Height; y = y + 80)
                     {
-                        backG.DrawImage(floorImageList.Images[f], x, y);
+                        backG.DrawImage(floorImageList.Images[floorIndex], x, y);
                     }
                 }
 
@@ -603,17 +603,17 @@ namespace TennisSlot
                 b = (Brush)new System.Drawing.Drawing2D.LinearGradientBrush(r, Color.LavenderBlush, Color.DeepPink, System.Drawing.Drawing2D.LinearGradientMode.Vertical);
                 // The top wall is a 10-pixel trapezoid whose slanted ends meet the side walls at
                 // the corners.
-                backG.FillPolygon(b, pointArray);
+                backG.FillPolygon(b, topWall);
                 b.Dispose();
 
                 r = new Rectangle(0, 0, 10, pictureImageBox.Height);
                 b = (Brush)new System.Drawing.Drawing2D.LinearGradientBrush(r, Color.LavenderBlush, Color.DeepPink, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
-                backG.FillPolygon(b, pointArray2);
+                backG.FillPolygon(b, leftWall);
                 b.Dispose();
 
                 r = new Rectangle(pictureImageBox.Width - 10, 0, 10, pictureImageBox.Height);
                 b = (Brush)new System.Drawing.Drawing2D.LinearGradientBrush(r, Color.DeepPink, Color.LavenderBlush, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
-                backG.FillPolygon(b, pointArray3);
+                backG.FillPolygon(b, rightWall);
 
                 b.Dispose();
                 backG.Dispose();
@@ -662,7 +662,7 @@ namespace TennisSlot
 
             if (selectPanel == 0)
             {
-                DrawDigitalNamber(value);
+                DrawDigitalNumber(value);
 
                 // Centring uses slot1's size for every reel, which works because all three are 100
                 // by 100. The 50 by 88 digit lands 25 pixels in and 6 pixels down.
@@ -768,10 +768,10 @@ namespace TennisSlot
         // ==============================
         // 7セグメントの表示
         // ==============================
-        public void DrawDigitalNamber(int namber)
+        public void DrawDigitalNumber(int number)
         {
             //x座標を10の位と1の位で補正
-            int value = namber;
+            int value = number;
 
             //画像の描き込み用のビットマップ.
             Bitmap bmp = new Bitmap(50, 88);
@@ -786,76 +786,76 @@ namespace TennisSlot
             // ■ 縁を滑らかにする
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 
-            // 数値 MN N N NN
-            bool[] MN = { true, true, true, true, true, true, false }; //0
-            bool[] N  = { false, true, true, false, false, false, false }; //1
-            bool[] NN = { true, true, false, true, true, false, true }; //2
-            bool[] NNN= { true, true, true, true, false, false, true }; //3
-            bool[] NNNN = { false, true, true, false, false, true, true }; //4
-            bool[] NN1 = { true, false, true, true, false, true, true }; //5
-            bool[] NN12 = { true, false, true, true, true, true, true }; //6
-            bool[] NN12N = { true, true, true, false, false, false, false }; //7
-            bool[] NN12N1 = { true, true, true, true, true, true, true }; //8
-            bool[] NNNN1 = { true, true, true, true, false, true, true }; //9
+            // 数値 0～9 の点灯するセグメント
+            bool[] zero = { true, true, true, true, true, true, false }; //0
+            bool[] one = { false, true, true, false, false, false, false }; //1
+            bool[] two = { true, true, false, true, true, false, true }; //2
+            bool[] three = { true, true, true, true, false, false, true }; //3
+            bool[] four = { false, true, true, false, false, true, true }; //4
+            bool[] five = { true, false, true, true, false, true, true }; //5
+            bool[] six = { true, false, true, true, true, true, true }; //6
+            bool[] seven = { true, true, true, false, false, false, false }; //7
+            bool[] eight = { true, true, true, true, true, true, true }; //8
+            bool[] nine = { true, true, true, true, false, true, true }; //9
 
-            //初期値をMNに設定.
-            bool[] bo = MN;
+            //初期値をzeroに設定.
+            bool[] digit = zero;
 
             //数字の領域.
             RectangleF rc = new RectangleF(0, 0, 48, 86);
 
             //最初に取得したとdecimal valueに基づいた数字の表示条件入力
-            if (namber < 10)
+            if (number < 10)
             {
                 // Each table lists segments in the order DrawEight uses: top, upper right, lower
                 // right, bottom, lower left, upper left, middle. Values of 10 or more skip drawing
                 // and leave a blank bitmap.
-                switch (namber)
+                switch (number)
                 {
                     case 0:
-                        bo = MN;
+                        digit = zero;
                         break;
                     case 1:
-                        bo = N;
+                        digit = one;
                         break;
                     case 2:
-                        bo = NN;
+                        digit = two;
                         break;
                     case 3:
-                        bo = NNN;
+                        digit = three;
                         break;
                     case 4:
-                        bo = NNNN;
+                        digit = four;
                         break;
                     case 5:
-                        bo = NN1;
+                        digit = five;
                         break;
                     case 6:
-                        bo = NN12;
+                        digit = six;
                         break;
                     case 7:
-                        bo = NN12N;
+                        digit = seven;
                         break;
                     case 8:
-                        bo = NN12N1;
+                        digit = eight;
                         break;
                     case 9:
-                        bo = NNNN1;
+                        digit = nine;
                         break;
                 }
 
-                Color co = Color.White;
+                Color segmentColor = Color.White;
 
                 //7の時
-                if (namber == 7)
+                if (number == 7)
                 {
                     // Seven is drawn in red, matching its top payout.
-                    co = Color.Red;
+                    segmentColor = Color.Red;
                 }
 
-                //今回のbo と coに従って　7セグメント表示を行う
+                //今回のdigit と segmentColorに従って　7セグメント表示を行う
 
-                DrawEight(g, rc, bo, co);
+                DrawEight(g, rc, digit, segmentColor);
             }
             // The bitmap is kept in the hidden digitPictureBox, and DrawSlot and the jackpot
             // dialog read it from there.
@@ -867,16 +867,16 @@ namespace TennisSlot
         public void DrawEight(Graphics g, RectangleF rc, bool[] digit, Color segmentColor)
         {
             {//七セグの厚さを出す計算式などは、経験になります。
-                // For the 48 by 86 area, halfThickness 8.64 is the bar width, length 30.72 is a
-                // horizontal bar, and thickness 30.04 is a vertical bar. Two vertical bars plus
+                // For the 48 by 86 area, thickness 8.64 is the bar width, length 30.72 is a
+                // horizontal bar, and height 30.04 is a vertical bar. Two vertical bars plus
                 // three bar widths fill the full 86.
-                float halfThickness = rc.Width * 0.18f;
-                float length = rc.Width - 2 * halfThickness;
-                float thickness = (rc.Height - 3 * halfThickness) / 2;
+                float thickness = rc.Width * 0.18f;
+                float length = rc.Width - 2 * thickness;
+                float height = (rc.Height - 3 * thickness) / 2;
 
                 //rc = 数字の表示領域として割り当てる長方形で、色々な条件設定に使用される.
 
-                Brush ghf = new SolidBrush(segmentColor);
+                Brush brush = new SolidBrush(segmentColor);
                 Pen pen = new Pen(Color.DimGray, 0.5f);
 
                 //必要な６箇所に印を付けて判定する仕組みを描いていきます
@@ -884,49 +884,49 @@ namespace TennisSlot
                 if (digit[0])
                 {
                     //rc.X = 0
-                    g.FillPath(ghf, CreateHorizontalSegment(rc.X + halfThickness, rc.Y, length, halfThickness));
+                    g.FillPath(brush, CreateHorizontalSegment(rc.X + thickness, rc.Y, length, thickness));
                 }
                 // Outlines are drawn for every segment, lit or not, so unlit segments still show
                 // as faint shapes.
-                g.DrawPath(pen, CreateHorizontalSegment(rc.X + halfThickness, rc.Y, length, halfThickness));
+                g.DrawPath(pen, CreateHorizontalSegment(rc.X + thickness, rc.Y, length, thickness));
 
                 if (digit[1])
                 {
-                    g.FillPath(ghf, CreateVerticalSegment(rc.Right - halfThickness, rc.Y + halfThickness, halfThickness, thickness));
+                    g.FillPath(brush, CreateVerticalSegment(rc.Right - thickness, rc.Y + thickness, thickness, height));
                 }
-                g.DrawPath(pen, CreateVerticalSegment(rc.Right - halfThickness, rc.Y + halfThickness, halfThickness, thickness));
+                g.DrawPath(pen, CreateVerticalSegment(rc.Right - thickness, rc.Y + thickness, thickness, height));
 
                 if (digit[2])
                 {
-                    g.FillPath(ghf, CreateVerticalSegment(rc.Right - halfThickness, rc.Y + 2 * halfThickness + thickness, halfThickness, thickness));
+                    g.FillPath(brush, CreateVerticalSegment(rc.Right - thickness, rc.Y + 2 * thickness + height, thickness, height));
                 }
-                g.DrawPath(pen, CreateVerticalSegment(rc.Right - halfThickness, rc.Y + 2 * halfThickness + thickness, halfThickness, thickness));
+                g.DrawPath(pen, CreateVerticalSegment(rc.Right - thickness, rc.Y + 2 * thickness + height, thickness, height));
 
                 if (digit[3])
                 {
-                    g.FillPath(ghf, CreateHorizontalSegment(rc.X + halfThickness, rc.Bottom - halfThickness, length, halfThickness));
+                    g.FillPath(brush, CreateHorizontalSegment(rc.X + thickness, rc.Bottom - thickness, length, thickness));
                 }
-                g.DrawPath(pen, CreateHorizontalSegment(rc.X + halfThickness, rc.Bottom - halfThickness, length, halfThickness));
+                g.DrawPath(pen, CreateHorizontalSegment(rc.X + thickness, rc.Bottom - thickness, length, thickness));
 
                 if (digit[4])
                 {
-                    g.FillPath(ghf, CreateVerticalSegment(rc.X, rc.Y + 2 * halfThickness + thickness, halfThickness, thickness));
+                    g.FillPath(brush, CreateVerticalSegment(rc.X, rc.Y + 2 * thickness + height, thickness, height));
                 }
-                g.DrawPath(pen, CreateVerticalSegment(rc.X, rc.Y + 2 * halfThickness + thickness, halfThickness, thickness));
+                g.DrawPath(pen, CreateVerticalSegment(rc.X, rc.Y + 2 * thickness + height, thickness, height));
 
                 if (digit[5])
                 {
-                    g.FillPath(ghf, CreateVerticalSegment(rc.X, rc.Y + halfThickness, halfThickness, thickness));
+                    g.FillPath(brush, CreateVerticalSegment(rc.X, rc.Y + thickness, thickness, height));
                 }
-                g.DrawPath(pen, CreateVerticalSegment(rc.X, rc.Y + halfThickness, halfThickness, thickness));
+                g.DrawPath(pen, CreateVerticalSegment(rc.X, rc.Y + thickness, thickness, height));
 
                 if (digit[6])
                 {
-                    g.FillPath(ghf, CreateHorizontalSegment(rc.X + halfThickness, rc.Y + halfThickness + thickness, length, halfThickness));
+                    g.FillPath(brush, CreateHorizontalSegment(rc.X + thickness, rc.Y + thickness + height, length, thickness));
                 }
-                g.DrawPath(pen, CreateHorizontalSegment(rc.X + halfThickness, rc.Y + halfThickness + thickness, length, halfThickness));
+                g.DrawPath(pen, CreateHorizontalSegment(rc.X + thickness, rc.Y + thickness + height, length, thickness));
 
-                ghf.Dispose();
+                brush.Dispose();
                 pen.Dispose();
             }
         }
