@@ -134,12 +134,6 @@ namespace TennisSlot
             Bitmap bmp = new Bitmap(pictureImageBox.Width, pictureImageBox.Height);
             pictureImageBox.Image = bmp;
 
-            //Graphicsオブジェクトの取得
-            Graphics g = Graphics.FromImage(pictureImageBox.Image);
-            g.Dispose();
-
-            pictureImageBox.Image = bmp;
-
             DrawBack();
 
             // パドル位置
@@ -600,19 +594,19 @@ namespace TennisSlot
                 Brush b;
 
                 r = new Rectangle(0, 0, pictureImageBox.Width, 10);
-                b = (Brush)new System.Drawing.Drawing2D.LinearGradientBrush(r, Color.LavenderBlush, Color.DeepPink, System.Drawing.Drawing2D.LinearGradientMode.Vertical);
+                b = new System.Drawing.Drawing2D.LinearGradientBrush(r, Color.LavenderBlush, Color.DeepPink, System.Drawing.Drawing2D.LinearGradientMode.Vertical);
                 // The top wall is a 10-pixel trapezoid whose slanted ends meet the side walls at
                 // the corners.
                 backG.FillPolygon(b, topWall);
                 b.Dispose();
 
                 r = new Rectangle(0, 0, 10, pictureImageBox.Height);
-                b = (Brush)new System.Drawing.Drawing2D.LinearGradientBrush(r, Color.LavenderBlush, Color.DeepPink, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
+                b = new System.Drawing.Drawing2D.LinearGradientBrush(r, Color.LavenderBlush, Color.DeepPink, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
                 backG.FillPolygon(b, leftWall);
                 b.Dispose();
 
                 r = new Rectangle(pictureImageBox.Width - 10, 0, 10, pictureImageBox.Height);
-                b = (Brush)new System.Drawing.Drawing2D.LinearGradientBrush(r, Color.DeepPink, Color.LavenderBlush, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
+                b = new System.Drawing.Drawing2D.LinearGradientBrush(r, Color.DeepPink, Color.LavenderBlush, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
                 backG.FillPolygon(b, rightWall);
 
                 b.Dispose();
@@ -736,8 +730,6 @@ namespace TennisSlot
         // ==============================
         private void PictureImageBox_MouseDown(object sender, MouseEventArgs e)
         {
-            int paddleSpeed = paddleW / 2;
-
             //AUTO MODEの時はラケットはボールの位置に中央に持っていきます.
             if (autoCheckBox.Checked)
             {
@@ -770,9 +762,6 @@ namespace TennisSlot
         // ==============================
         public void DrawDigitalNumber(int number)
         {
-            //x座標を10の位と1の位で補正
-            int value = number;
-
             //画像の描き込み用のビットマップ.
             Bitmap bmp = new Bitmap(50, 88);
 
@@ -781,8 +770,6 @@ namespace TennisSlot
 
             Graphics g = Graphics.FromImage(bmp);
 
-            // ■ 縁を滑らかにする
-            g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
             // ■ 縁を滑らかにする
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 
@@ -1100,12 +1087,9 @@ namespace TennisSlot
 
         private void パドルToolStripComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ToolStripComboBox cb = (ToolStripComboBox)パドルToolStripComboBox;
-            int sel = cb.SelectedIndex;
-
             // Widths step down by 15, from 140 at index 0 to 20 at index 8; any other index leaves
             // the width unchanged.
-            switch (sel)
+            switch (パドルToolStripComboBox.SelectedIndex)
             {
                 case 0:
                     paddleW = 140;
